@@ -153,5 +153,127 @@ namespace ZaldaVia {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(5069)]
         public virtual extern void PostCommandId(int cmdid);
+        
+        public virtual extern event _DVdrawEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _DVdrawEvents_JobMouseDownEventHandler JobMouseDown;
+        
+        public virtual extern event _DVdrawEvents_JobKeyDownEventHandler JobKeyDown;
+        
+        public virtual extern event _DVdrawEvents_JobKeyPressEventHandler JobKeyPress;
+        
+        public virtual extern event _DVdrawEvents_JobLoopEventHandler JobLoop;
+        
+        public virtual extern event _DVdrawEvents_UpdateDlgDataEventHandler UpdateDlgData;
+        
+        public virtual extern event _DVdrawEvents_CreateControlEventHandler CreateControl;
+        
+        public virtual extern event _DVdrawEvents_BeforeOpenDocumentEventHandler BeforeOpenDocument;
+        
+        public virtual extern event _DVdrawEvents_AfterOpenDocumentEventHandler AfterOpenDocument;
+        
+        public virtual extern event _DVdrawEvents_ProgressBarPercentEventHandler ProgressBarPercent;
+        
+        public virtual extern event _DVdrawEvents_AfterAddEntityEventHandler AfterAddEntity;
+        
+        public virtual extern event _DVdrawEvents_FilterPointEventHandler FilterPoint;
+        
+        public virtual extern event _DVdrawEvents_CommandActionDrawEventHandler CommandActionDraw;
+        
+        public virtual extern event _DVdrawEvents_TimerEventHandler Timer;
+        
+        public virtual extern event _DVdrawEvents_ScreenPaintEventHandler ScreenPaint;
+        
+        public virtual extern event _DVdrawEvents_VDDragEnterExEventHandler VDDragEnterEx;
+        
+        public virtual extern event _DVdrawEvents_VDDragOverExEventHandler VDDragOverEx;
+        
+        public virtual extern event _DVdrawEvents_VDDragDropExEventHandler VDDragDropEx;
+        
+        public virtual extern event _DVdrawEvents_VDDragLeaveExEventHandler VDDragLeaveEx;
+        
+        public virtual extern event _DVdrawEvents_MoveGripPointsAtExEventHandler MoveGripPointsAtEx;
+        
+        public virtual extern event _DVdrawEvents_DrawGripsExEventHandler DrawGripsEx;
+        
+        public virtual extern event _DVdrawEvents_GetGripPointsEventHandler GetGripPoints;
+        
+        public virtual extern event _DVdrawEvents_DrawOverAllEventHandler DrawOverAll;
+        
+        public virtual extern event _DVdrawEvents_NeedFileConvertEventHandler NeedFileConvert;
+        
+        public virtual extern event _DVdrawEvents_GetOpenFileFilterFormatEventHandler GetOpenFileFilterFormat;
+        
+        public virtual extern event _DVdrawEvents_IsValidOpenFormatEventHandler IsValidOpenFormat;
+        
+        public virtual extern event _DVdrawEvents_GetSaveFileFilterFormatEventHandler GetSaveFileFilterFormat;
+        
+        public virtual extern event _DVdrawEvents_GetPasswordEventHandler GetPassword;
+        
+        public virtual extern event _DVdrawEvents_CommandIdEventHandler CommandId;
+        
+        public virtual extern event _DVdrawEvents_CoordMouseMoveEventHandler CoordMouseMove;
+        
+        public virtual extern event _DVdrawEvents_LeftMouseButtonDownEventHandler LeftMouseButtonDown;
+        
+        public virtual extern event _DVdrawEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _DVdrawEvents_DrawEventHandler Draw;
+        
+        public virtual extern event _DVdrawEvents_EntityDrawEventHandler EntityDraw;
+        
+        public virtual extern event _DVdrawEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _DVdrawEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _DVdrawEvents_DrawAfterEntityEventHandler DrawAfterEntity;
+        
+        public virtual extern event _DVdrawEvents_DrawAfterEventHandler DrawAfter;
+        
+        public virtual extern event _DVdrawEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        public virtual extern event _DVdrawEvents_JobStartEventHandler JobStart;
+        
+        public virtual extern event _DVdrawEvents_JobEndEventHandler JobEnd;
+        
+        public virtual extern event _DVdrawEvents_JobErrorEventHandler JobError;
+        
+        public virtual extern event _DVdrawEvents_JobPromptEventHandler JobPrompt;
+        
+        public virtual extern event _DVdrawEvents_DefaultDimTxtEventHandler DefaultDimTxt;
+        
+        public virtual extern event _DVdrawEvents_DrawBackgroundEventHandler DrawBackground;
+        
+        public virtual extern event _DVdrawEvents_SizeWindowEventHandler SizeWindow;
+        
+        public virtual extern event _DVdrawEvents_ChangeCoordEventHandler ChangeCoord;
+        
+        public virtual extern event _DVdrawEvents_MouseWheelEventHandler MouseWheel;
+        
+        public virtual extern event _DVdrawEvents_FilterFigureEventHandler FilterFigure;
+        
+        public virtual extern event _DVdrawEvents_AfterModifyEventHandler AfterModify;
+        
+        public virtual extern event _DVdrawEvents_BeforeModifyEventHandler BeforeModify;
+        
+        public virtual extern event _DVdrawEvents_NoFileFindEventHandler NoFileFind;
+        
+        public virtual extern event _DVdrawEvents_OpenURLEventHandler OpenURL;
+        
+        public virtual extern event _DVdrawEvents_AddEntityEventHandler AddEntity;
+        
+        public virtual extern event _DVdrawEvents_EraseEntityEventHandler EraseEntity;
+        
+        public virtual extern event _DVdrawEvents_ScrollViewEventHandler ScrollView;
+        
+        public virtual extern event _DVdrawEvents_VDDragDropEventHandler VDDragDrop;
+        
+        public virtual extern event _DVdrawEvents_VDDragOverEventHandler VDDragOver;
+        
+        public virtual extern event _DVdrawEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event _DVdrawEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event _DVdrawEvents_KeyUpEventHandler KeyUp;
     }
 }

@@ -1,0 +1,3 @@
+namespace ZaldaVia {
+    public delegate void _DVdrawEvents_JobErrorEventHandler(int jobId, int jobType, ref object data, ref short cancel);
+}

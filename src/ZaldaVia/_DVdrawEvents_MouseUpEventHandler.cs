@@ -1,0 +1,3 @@
+namespace ZaldaVia {
+    public delegate void _DVdrawEvents_MouseUpEventHandler(short button, short shift, double x, double y);
+}

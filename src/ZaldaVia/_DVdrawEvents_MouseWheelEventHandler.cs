@@ -1,0 +1,3 @@
+namespace ZaldaVia {
+    public delegate void _DVdrawEvents_MouseWheelEventHandler(short delta, short shift, double x, double y, ref short cancel);
+}

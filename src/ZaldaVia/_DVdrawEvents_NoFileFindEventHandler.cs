@@ -1,0 +1,3 @@
+namespace ZaldaVia {
+    public delegate void _DVdrawEvents_NoFileFindEventHandler(ref string fileName, ref short cancel);
+}

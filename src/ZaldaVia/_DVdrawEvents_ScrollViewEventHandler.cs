@@ -1,0 +1,3 @@
+namespace ZaldaVia {
+    public delegate void _DVdrawEvents_ScrollViewEventHandler(ref double dx, ref double dy, ref short cancel);
+}

@@ -1,0 +1,3 @@
+namespace ZaldaVia {
+    public delegate void _DVdrawEvents_SizeWindowEventHandler(short width, short height, ref short cancel);
+}

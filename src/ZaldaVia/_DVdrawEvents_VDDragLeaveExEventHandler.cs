@@ -1,0 +1,3 @@
+namespace ZaldaVia {
+    public delegate void _DVdrawEvents_VDDragLeaveExEventHandler(vdDataObject dataObject);
+}
