@@ -1,9 +1,7 @@
 namespace ZaldaVia
 {
     [System.Runtime.InteropServices.TypeLibType(
-        (short)(
-            System.Runtime.InteropServices.TypeLibTypeFlags.FHidden
-        )
+        System.Runtime.InteropServices.TypeLibTypeFlags.FHidden
     )]
     [System.Runtime.InteropServices.ClassInterface(
         System.Runtime.InteropServices.ClassInterfaceType.None

@@ -4,7 +4,7 @@ namespace ZaldaVia
 {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("C03825F8-8DA6-4397-9071-B86D1A978D3D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface vdLine : ZaldaVia.vdFigure
     {
         [System.Runtime.InteropServices.DispId(5000)]
@@ -377,7 +377,7 @@ namespace ZaldaVia
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("27297842-CFA0-4C29-B3A2-6096DC1AFBAF")]
     [System.Reflection.DefaultMemberAttribute("Name")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface vdLineType
     {
         [System.Runtime.InteropServices.DispId(0)]
@@ -509,7 +509,7 @@ namespace ZaldaVia
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("6D0F8271-579F-4D83-9DFE-EF14D2C455D1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface vdLineTypes
     {
         [System.Runtime.InteropServices.DispId(0)]
@@ -542,7 +542,7 @@ namespace ZaldaVia
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("CACEC91E-6AC7-443F-A706-C17021E3D139")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface vdObject
     {
         [System.Runtime.InteropServices.DispId(5000)]
